@@ -2659,7 +2659,7 @@ namespace Infragistics.Win
             get
             {
                 // This is the dark end of the hot tracked scrollbar button gradient.
-                return this.scrollbarButtonHotTrackedGradientDark[colorSchemeIndex];
+                return scrollbarButtonHotTrackedGradientDark[colorSchemeIndex];
             }
         }
 
@@ -2675,7 +2675,7 @@ namespace Infragistics.Win
             get
             {
                 // This is the light end of the hot tracked scrollbar button gradient.
-                return this.scrollbarButtonHotTrackedGradientLight[colorSchemeIndex];
+                return scrollbarButtonHotTrackedGradientLight[colorSchemeIndex];
             }
         }
 
@@ -2756,7 +2756,7 @@ namespace Infragistics.Win
             get
             {
                 // This is the border of the soft scrollbar thumb.
-                return this.scrollbarThumbBorderColor[colorSchemeIndex];
+                return scrollbarThumbBorderColor[colorSchemeIndex];
             }
         }
 
@@ -2772,7 +2772,7 @@ namespace Infragistics.Win
             get
             {
                 // This is the dark end of the soft scrollbar thumb gradient.
-                return this.scrollbarThumbGradientDark[colorSchemeIndex];
+                return scrollbarThumbGradientDark[colorSchemeIndex];
             }
         }
 
@@ -2788,7 +2788,7 @@ namespace Infragistics.Win
             get
             {
                 // This is the light end of the soft scrollbar thumb gradient.
-                return this.scrollbarThumbGradientLight[colorSchemeIndex];
+                return scrollbarThumbGradientLight[colorSchemeIndex];
             }
         }
 
@@ -2804,7 +2804,7 @@ namespace Infragistics.Win
             get
             {
                 // This is the soft scrollbar track fill when the track is not pressed.
-                return this.scrollBarTrackBackColor[colorSchemeIndex];
+                return scrollBarTrackBackColor[colorSchemeIndex];
             }
         }
 
@@ -2821,7 +2821,7 @@ namespace Infragistics.Win
             {
                 // This is the dark end of the pressed track gradient, which replaces
                 // ScrollBarTrackBackColor while the track is pressed.
-                return this.scrollBarTrackPressedGradientDark[colorSchemeIndex];
+                return scrollBarTrackPressedGradientDark[colorSchemeIndex];
             }
         }
 
@@ -2837,7 +2837,7 @@ namespace Infragistics.Win
             get
             {
                 // This is the light end of the pressed track gradient.
-                return this.scrollBarTrackPressedGradientLight[colorSchemeIndex];
+                return scrollBarTrackPressedGradientLight[colorSchemeIndex];
             }
         }
 

@@ -461,11 +461,10 @@ namespace Infragistics.Win
         #region applicationMenu2010ButtonInnerBorder
 
         /// <summary>
-        /// A single Color rather than a four-slot array, so every scheme shares it. Color.Empty
-        /// reports IsEmpty and is not equal to Color.Transparent, so code that tells the two apart
-        /// will treat this value as unset.
+        /// A single Color rather than a four-slot array, so every scheme shares it. It is a cache:
+        /// Color.Empty marks it unset, the getter fills it and a scheme change clears it.
         /// </summary>
-        private static readonly System.Drawing.Color applicationMenu2010ButtonInnerBorder = System.Drawing.Color.Empty;
+        private static System.Drawing.Color applicationMenu2010ButtonInnerBorder = System.Drawing.Color.Empty;
 
         #endregion //applicationMenu2010ButtonInnerBorder
 
@@ -4478,15 +4477,14 @@ namespace Infragistics.Win
         #endregion //Static colors
 
         /// <summary>
-        /// Nullable, so null can be told apart from every real member of Colors. It starts null.
+        /// The instance Colors returns. It starts null and is created on first access.
         /// </summary>
-        private static Colors? colors = null;
+        private static Office2010ColorTable colors = null;
         /// <summary>
-        /// Nullable, so null stays distinct from an explicit Default. colorSchemeResolved below is
-        /// the non-nullable field of the same type. Both start at Default, so they agree before any
-        /// resolution runs.
+        /// The local scheme setting. colorSchemeResolved below is the field of the same type that
+        /// holds the result. Both start at Default, so they agree before any resolution runs.
         /// </summary>
-        private static Office2010ColorScheme? colorScheme = Office2010ColorScheme.Default;
+        private static Office2010ColorScheme colorScheme = Office2010ColorScheme.Default;
         /// <summary>
         /// Starts at 0, the slot marked DEFAULT in every table above. Each table has exactly four
         /// slots, so any value used to index them must stay within 0..3; an index of 4 throws
@@ -4494,8 +4492,7 @@ namespace Infragistics.Win
         /// </summary>
         static int colorSchemeIndex = 0;
         /// <summary>
-        /// Cannot be null, unlike colorScheme above. It starts at Default, the same value
-        /// colorScheme starts with.
+        /// It starts at Default, the same value colorScheme starts with.
         /// </summary>
         private static Office2010ColorScheme colorSchemeResolved = Office2010ColorScheme.Default;
         /// <summary>
