@@ -1,14 +1,31 @@
 using Infragistics.Win;
+using Infragistics.Win.Misc.CommonControls;
 using System;
+using System.ComponentModel;
 
 namespace LibraryExample
 {
-    // Shows the library pieces at work: the Office 2010 colour table.
+    // Shows the library pieces at work: the Office 2010 colour table and the animation control.
     internal static class Program
     {
         private static void Main()
         {
             ShowColorTable();
+            ShowAnimationControl();
+        }
+
+        private static void ShowAnimationControl()
+        {
+            // The control validates its licence first; the licence provider here refuses it.
+            try
+            {
+                using (new AnimationControl())
+                    Console.WriteLine("AnimationControl created");
+            }
+            catch (LicenseException ex)
+            {
+                Console.WriteLine("AnimationControl refused: " + ex.GetType().Name + ": " + ex.Message);
+            }
         }
 
         private static void ShowColorTable()

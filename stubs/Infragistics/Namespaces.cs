@@ -6,4 +6,3 @@ namespace Infragistics.Win.RenderEffects.AlphaTransparency { }
 namespace Infragistics.Win.UltraWinToolbars.Design { }
 namespace Infragistics.Win.EmbeddableUIElements { }
 namespace Infragistics.Win.EmbeddableImageRenderers { }
-namespace Infragistics.Shared { }

@@ -1,5 +1,7 @@
-// Stand-in for the library's Utilities: the high-contrast state it caches.
+// Stand-in for the library's Utilities: the high-contrast state it caches, and licence validation.
+using System;
 using System.Windows.Forms;
+using Infragistics.Shared;
 
 namespace Infragistics.Win
 {
@@ -23,6 +25,15 @@ namespace Infragistics.Win
                 }
                 return isHighContrast;
             }
+        }
+
+        /// <summary>
+        /// Validates the licence of a component through the licence provider its type names.
+        /// LicenseManager throws a LicenseException when the provider refuses.
+        /// </summary>
+        public static UltraLicense ValidateLicense(Type type, object instance)
+        {
+            return (UltraLicense)System.ComponentModel.LicenseManager.Validate(type, instance);
         }
     }
 }

@@ -321,10 +321,10 @@ namespace Infragistics.Win.Misc.CommonControls
 					// our parents client area or anything so return HTCLIENT 
 					// or HTBORDER always
 					IntPtr lParam = m.LParam;
-					// The lParam carries screen coordinates, x in the low word and y in the high
-					// word.
+					// The lParam carries signed screen coordinates, x in the low word and y in
+					// the high word.
 					int dwPos = lParam.ToInt32();
-					int xPos = dwPos & 0x0000ffff;
+					int xPos = (short)(dwPos & 0x0000ffff);
 					int yPos = dwPos >> 16;
 
 					// Convert to client coords
