@@ -1,17 +1,46 @@
 using Infragistics.Win;
 using Infragistics.Win.Misc.CommonControls;
+using Infragistics.Win.UltraWinGrid;
 using System;
 using System.ComponentModel;
+using System.Drawing;
 
 namespace LibraryExample
 {
-    // Shows the library pieces at work: the Office 2010 colour table and the animation control.
+    // Shows the library pieces at work: the Office 2010 colour table, the animation control
+    // and the band headers element of a grid.
     internal static class Program
     {
         private static void Main()
         {
             ShowColorTable();
             ShowAnimationControl();
+            ShowBandHeaders();
+        }
+
+        private static void ShowBandHeaders()
+        {
+            // A band with a caption, row selectors and three columns, in a column scroll region.
+            var layout = new UltraGridLayout();
+            var band = new UltraGridBand(layout) { HeaderVisible = true, RowSelectorExtent = 20 };
+            band.RowSelectorHeaderStyleResolved = RowSelectorHeaderStyle.SeparateElement;
+            band.Header.Height = 20;
+            band.AddColumn("Name", 120);
+            band.AddColumn("City", 100);
+            band.AddColumn("Country", 80);
+
+            var region = new RowColRegionIntersectionUIElement(null, new ColScrollRegion(layout)) { Rect = new Rectangle(0, 0, 400, 300) };
+            var headers = new BandHeadersUIElement(region, band, false, layout.Rows) { Rect = new Rectangle(0, 0, 400, 40) };
+            region.ChildElements.Add(headers);
+            region.VerifyChildElements();
+
+            Console.WriteLine("BandHeadersUIElement " + headers.Rect);
+            foreach (UIElement element in headers.ChildElements)
+            {
+                var header = element.GetContext(typeof(HeaderBase), false);
+                string name = header is ColumnHeader ? ((ColumnHeader)header).Column.Key : header is BandHeader ? "band caption" : "";
+                Console.WriteLine("  " + element.GetType().Name + " " + element.Rect + " " + name);
+            }
         }
 
         private static void ShowAnimationControl()

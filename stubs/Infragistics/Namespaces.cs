@@ -6,3 +6,4 @@ namespace Infragistics.Win.RenderEffects.AlphaTransparency { }
 namespace Infragistics.Win.UltraWinToolbars.Design { }
 namespace Infragistics.Win.EmbeddableUIElements { }
 namespace Infragistics.Win.EmbeddableImageRenderers { }
+namespace Infragistics.Win.CalcEngine { }

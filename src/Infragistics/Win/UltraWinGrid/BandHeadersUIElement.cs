@@ -496,7 +496,7 @@ namespace Infragistics.Win.UltraWinGrid
 						// add column header to the list and start by moving to the top 
 						// and take away the height of the label.
 						clipSelfRect.Y		= rect.Top + bandHeaderBrandHeight + band.GroupHeaderHeight;
-						clipSelfRect.Height = rect.Height - ( bandHeaderBrandHeight - band.GroupHeaderHeight );
+						clipSelfRect.Height = rect.Height - ( bandHeaderBrandHeight + band.GroupHeaderHeight );
 					}
 
 					clipSelfRect.X			= vHdrItem.GetOnScreenOrigin( csr, true );
