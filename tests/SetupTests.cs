@@ -8,6 +8,9 @@ using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
+// Windows Forms under Mono is not safe for controls created on several threads at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests
 {
     // The wizard as Program opens it; the install writes to temporary folders (the desktop through
