@@ -51,23 +51,21 @@ namespace Infragistics.Win
         /// </summary>
         public void Invoke(object sender, T e)
         {
-            var live = new List<KeyValuePair<object, MethodInfo>>();
+            KeyValuePair<WeakReference, MethodInfo>[] live;
             lock (this.handlers)
             {
-                for (int i = this.handlers.Count - 1; i >= 0; i--)
-                {
-                    object target = this.handlers[i].Key == null ? null : this.handlers[i].Key.Target;
-                    if (this.handlers[i].Key != null && target == null)
-                        this.handlers.RemoveAt(i);
-                    else
-                        live.Insert(0, new KeyValuePair<object, MethodInfo>(target, this.handlers[i].Value));
-                }
+                this.handlers.RemoveAll(entry => entry.Key != null && !entry.Key.IsAlive);
+                live = this.handlers.ToArray();
             }
             foreach (var handler in live)
             {
+                // A static handler has no target; an instance one is skipped if collected meanwhile.
+                object target = handler.Key == null ? null : handler.Key.Target;
+                if (handler.Key != null && target == null)
+                    continue;
                 try
                 {
-                    handler.Value.Invoke(handler.Key, new object[] { sender, e });
+                    handler.Value.Invoke(target, new object[] { sender, e });
                 }
                 catch (TargetInvocationException ex)
                 {
