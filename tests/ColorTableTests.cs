@@ -37,8 +37,11 @@ namespace Tests
         {
             Office2010ColorTable.ColorScheme = Office2010ColorScheme.Default;
             Assert.Equal(Office2010ColorScheme.Blue, Office2010ColorTable.ColorSchemeResolved);
+            Assert.Equal(Color.FromArgb(191, 219, 255), Office2010ColorTable.Colors.DockAreaGradientDark);
+            Assert.Equal(Color.FromArgb(156, 179, 204), Office2010ColorTable.Colors.ApplicationMenu2010BorderColor);
+
+            Office2010ColorTable.ColorScheme = Office2010ColorScheme.Silver;
             Assert.Equal(Color.FromArgb(208, 212, 221), Office2010ColorTable.Colors.DockAreaGradientDark);
-            Assert.Equal(Color.FromArgb(218, 219, 220), Office2010ColorTable.Colors.ApplicationMenu2010BorderColor);
 
             Office2010ColorTable.ColorScheme = Office2010ColorScheme.Black;
             Assert.Equal(Color.FromArgb(83, 83, 83), Office2010ColorTable.Colors.DockAreaGradientDark);

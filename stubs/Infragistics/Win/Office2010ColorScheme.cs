@@ -7,8 +7,8 @@ namespace Infragistics.Win
     public enum Office2010ColorScheme
     {
         Default = 0,
-        Blue = 1,
-        Silver = 2,
+        Silver = 1,
+        Blue = 2,
         Black = 3,
     }
 }
