@@ -102,7 +102,8 @@ namespace Tests
             band.GroupsDisplayed = true;
             band.GroupHeaderHeight = 20;
             var group = band.AddGroup("G");
-            band.AddColumn("A", 100).Group = group;
+            var a = band.AddColumn("A", 100);
+            a.Group = group;
             var b = band.AddColumn("B", 60);
             b.Group = group;
 
@@ -114,6 +115,15 @@ namespace Tests
             band.GroupsDisplayed = false;
             headers = LayOut(60);
             Assert.Equal(new Rectangle(100, 40, 60, 20), RectOf(headers, b.Header));
+
+            // Over a group-by indent the first visible column widens, past a hidden first column.
+            band.GroupsDisplayed = true;
+            a.HiddenResolved = true;
+            layout.ViewStyleImpl.IsOutlookGroupBy = true;
+            band.PreRowAreaExtent = 15;
+            band.HeaderPlacementResolved = HeaderPlacement.OncePerGroupedRowIsland;
+            headers = LayOut(60);
+            Assert.Equal(new Rectangle(-15, 40, 75, 20), RectOf(headers, b.Header));
         }
 
         [Fact]

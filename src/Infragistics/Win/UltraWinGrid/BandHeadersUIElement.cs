@@ -668,10 +668,10 @@ namespace Infragistics.Win.UltraWinGrid
 								int idx = -1;
 								foreach ( UltraGridColumn column in columns )
 								{
-									idx++;
-
 									if ( column.HiddenResolved )
 										continue;
+
+									idx++;
 
 									Rectangle clipRect = new Rectangle( );
 									column.CalculateHeaderRect( ref colHeaderClipSelfRect, 
@@ -687,7 +687,7 @@ namespace Infragistics.Win.UltraWinGrid
 									//
 									if ( vHdr.Header.FirstItem )
 									{
-										// In the first group, the first column widens by the
+										// In the first group, the first visible column widens by the
 										// extent and the others shift right by it.
 										if ( 0 == idx )
 											colHeaderClipSelfRect.Width += firstColumnExtent;
