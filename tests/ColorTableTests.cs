@@ -39,6 +39,7 @@ namespace Tests
             Assert.Equal(Office2010ColorScheme.Blue, Office2010ColorTable.ColorSchemeResolved);
             Assert.Equal(Color.FromArgb(191, 219, 255), Office2010ColorTable.Colors.DockAreaGradientDark);
             Assert.Equal(Color.FromArgb(156, 179, 204), Office2010ColorTable.Colors.ApplicationMenu2010BorderColor);
+            Assert.Equal(Color.FromArgb(245, 187, 86), Office2010ColorTable.Colors.PressedGradientDark);
 
             Office2010ColorTable.ColorScheme = Office2010ColorScheme.Silver;
             Assert.Equal(Color.FromArgb(208, 212, 221), Office2010ColorTable.Colors.DockAreaGradientDark);
@@ -46,6 +47,7 @@ namespace Tests
             Office2010ColorTable.ColorScheme = Office2010ColorScheme.Black;
             Assert.Equal(Color.FromArgb(83, 83, 83), Office2010ColorTable.Colors.DockAreaGradientDark);
             Assert.Equal(Color.FromArgb(76, 76, 76), Office2010ColorTable.Colors.ApplicationMenu2010BorderColor);
+            Assert.Equal(Color.FromArgb(242, 241, 178), Office2010ColorTable.Colors.PressedGradientLight);
             Assert.Equal(Office2010ColorTable.Colors.ScrollbarThumbGradientDark, new Office2010ColorTable().ScrollbarThumbGradientDark);
         }
 

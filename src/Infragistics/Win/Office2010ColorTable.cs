@@ -1703,7 +1703,7 @@ namespace Infragistics.Win
 
         /// <summary>
         /// (242,241,178) in the first three slots, the same as
-        /// highlightPressedTaskPaneNavigationAreaButton and slot 0 of pressedGradientLight.
+        /// highlightPressedTaskPaneNavigationAreaButton and pressedGradientLight.
         /// </summary>
         private static readonly System.Drawing.Color[] highlightMouseDownGradientLight = new System.Drawing.Color[4]{
             System.Drawing.Color.FromArgb(242,241,178),	// DEFAULT
@@ -2941,14 +2941,13 @@ namespace Infragistics.Win
         #region pressedGradientDark
 
         /// <summary>
-        /// Slot 0 is an orange tone, but slots 1 and 2 are opaque black (0,0,0). Slot 3 is
-        /// Highlight. The Light partner below has the same black in slots 1 and 2, so those schemes
-        /// fill pressed items with flat black.
+        /// The same orange tone in the first three slots, as highlightMouseDownGradientDark. Slot 3
+        /// is Highlight.
         /// </summary>
         private static readonly System.Drawing.Color[] pressedGradientDark = new System.Drawing.Color[4]{
             System.Drawing.Color.FromArgb(245,187,86),	// DEFAULT
-            System.Drawing.Color.FromArgb(0,0,0),
-            System.Drawing.Color.FromArgb(0,0,0),
+            System.Drawing.Color.FromArgb(245,187,86),
+            System.Drawing.Color.FromArgb(245,187,86),
             System.Drawing.SystemColors.Highlight,  
         };
 
@@ -2957,14 +2956,13 @@ namespace Infragistics.Win
         #region pressedGradientLight
 
         /// <summary>
-        /// Slots 1 and 2 are opaque black, matching pressedGradientDark. Slot 0, (242,241,178), is
-        /// the same as highlightMouseDownGradientLight and
+        /// (242,241,178) in the first three slots, the same as highlightMouseDownGradientLight and
         /// highlightPressedTaskPaneNavigationAreaButton.
         /// </summary>
         private static readonly System.Drawing.Color[] pressedGradientLight = new System.Drawing.Color[4]{
             System.Drawing.Color.FromArgb(242,241,178),	// DEFAULT
-            System.Drawing.Color.FromArgb(0,0,0),
-            System.Drawing.Color.FromArgb(0,0,0),
+            System.Drawing.Color.FromArgb(242,241,178),
+            System.Drawing.Color.FromArgb(242,241,178),
             System.Drawing.SystemColors.Highlight,  
         };
 
