@@ -576,6 +576,10 @@ namespace Infragistics.Win.Misc.CommonControls
 			if (!IsHandleCreated)
 				return;
 
+			// A null file name stands for the file that was opened most recently.
+			if (filename == null)
+				filename = this.filename;
+
 			// An open is skipped only when the same source is already open and, for AVI files,
 			// also the same file name. Any other case closes the current clip first.
 			if (this.IsOpen && source == this.AnimationSource)
