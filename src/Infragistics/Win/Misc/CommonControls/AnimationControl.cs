@@ -320,10 +320,9 @@ namespace Infragistics.Win.Misc.CommonControls
 					// Make sure mouse hits don't end up looking at
 					// our parents client area or anything so return HTCLIENT 
 					// or HTBORDER always
-					IntPtr lParam = m.LParam;
 					// The lParam carries signed screen coordinates, x in the low word and y in
 					// the high word.
-					int dwPos = lParam.ToInt32();
+					int dwPos = m.LParam.ToInt32();
 					int xPos = (short)(dwPos & 0x0000ffff);
 					int yPos = dwPos >> 16;
 
@@ -601,7 +600,7 @@ namespace Infragistics.Win.Misc.CommonControls
 				this.filename = filename;
 				// A zero wParam makes the native control read the lParam as an AVI file path.
 				result = NativeWindowMethods.SendMessage(
-					this.Handle, NativeWindowMethods.ACM_OPEN, (System.IntPtr)IntPtr.Zero, (string)filename );
+					this.Handle, NativeWindowMethods.ACM_OPEN, IntPtr.Zero, filename );
 			}
 			else
 			{
@@ -649,7 +648,7 @@ namespace Infragistics.Win.Misc.CommonControls
 			// raised.
 			NativeWindowMethods.SendMessage( 
 				this.Handle, WM_USER + 102 /* ACM_STOP */, 
-				(System.IntPtr)IntPtr.Zero , (System.IntPtr)IntPtr.Zero );
+				IntPtr.Zero, IntPtr.Zero );
 
 			// This is cleared here so IsPlaying is correct even before the stop notification is
 			// handled.
@@ -684,7 +683,7 @@ namespace Infragistics.Win.Misc.CommonControls
 
 			// ACM_OPEN with a null lParam closes the current clip in the native control.
 			NativeWindowMethods.SendMessage( 
-				this.Handle, NativeWindowMethods.ACM_OPEN, (System.IntPtr)IntPtr.Zero, (System.IntPtr)IntPtr.Zero );
+				this.Handle, NativeWindowMethods.ACM_OPEN, IntPtr.Zero, IntPtr.Zero );
 
 			this.Invalidate();
         }
@@ -708,11 +707,11 @@ namespace Infragistics.Win.Misc.CommonControls
 			// word and end in the high word. For example, Seek(12) packs 12 and 12, and the call
 			// is start 0, end -1 for the whole clip. The packed value is sent as the lParam of
 			// ACM_PLAY, with repetitions in the wParam.
-			int wParam = NativeWindowMethods.MakeLong(startFrame, endFrame);
+			int lParam = NativeWindowMethods.MakeLong(startFrame, endFrame);
 
 			NativeWindowMethods.SendMessage( 
 				this.Handle, WM_USER + 101 /* ACM_PLAY */, (System.IntPtr)repetitions 
-				, (System.IntPtr)wParam );
+				, (System.IntPtr)lParam );
 		}
 
 
@@ -745,7 +744,7 @@ namespace Infragistics.Win.Misc.CommonControls
 		public void Play( string filename, int repetitions )
 		{
 			// Frames 0 to -1 cover the whole clip.
-			this.Play( filename, repetitions, 0, -1 );
+			this.Play( filename, repetitions, StartFrameDefault, EndFrameDefault );
 		}
 
 		/// <summary>
@@ -756,7 +755,7 @@ namespace Infragistics.Win.Misc.CommonControls
 		/// recently.</param>
 		public void Play( string filename )
 		{
-			this.Play( filename, -1 );
+			this.Play( filename, IndefiniteRepetitions );
 		}
 
 		/// <summary>
@@ -783,7 +782,7 @@ namespace Infragistics.Win.Misc.CommonControls
 		/// parameter is -1, the AVI clip plays indefinitely.</param>
 		public void Play( int repetitions )
 		{
-			this.Play( repetitions, 0, -1 );
+			this.Play( repetitions, StartFrameDefault, EndFrameDefault );
 		}
 
         /// <summary>
@@ -791,7 +790,7 @@ namespace Infragistics.Win.Misc.CommonControls
         /// </summary>
 		public void Play()
 		{
-			this.Play( -1, 0, -1 );
+			this.Play( IndefiniteRepetitions, StartFrameDefault, EndFrameDefault );
 		}
         #endregion
 
