@@ -250,7 +250,7 @@ namespace Infragistics.Win.UltraWinGrid
 			bool			inView				= false;
 
 			// The band caption takes no height in the row-layout designer.
-			int bandHeaderBrandHeight = this.RowLayoutDesignerElement ? 0 : band.Header.GetBandHeaderHeight();
+			int bandHeaderHeight = this.RowLayoutDesignerElement ? 0 : band.Header.GetBandHeaderHeight();
 
 			// extent by which the first column is extended over the row selectors
 			int firstColumnExtent = 0;
@@ -298,7 +298,7 @@ namespace Infragistics.Win.UltraWinGrid
 					{
 						clipSelfRect.Y		= rect.Top;
 						clipSelfRect.X		= band.Header.GetOnScreenOrigin( csr, band.HasRowSelectors );
-						clipSelfRect.Height = bandHeaderBrandHeight;
+						clipSelfRect.Height = bandHeaderHeight;
 
 						clipSelfRect.Width	= band.Header.GetExtent( csr );
 
@@ -387,7 +387,7 @@ namespace Infragistics.Win.UltraWinGrid
 			if ( band.UseRowLayoutResolved )
 			{
 				Rectangle containerRect = rect;
-				containerRect.Y += bandHeaderBrandHeight;
+				containerRect.Y += bandHeaderHeight;
 				containerRect.Height = rect.Bottom - containerRect.Y;
 
 				// If we are using fixed column headers, the headers don't align with column 
@@ -487,7 +487,7 @@ namespace Infragistics.Win.UltraWinGrid
 					{
 						// add group header to the list and start off by aligning to
 						// the top.
-						clipSelfRect.Y		= rect.Top + bandHeaderBrandHeight;
+						clipSelfRect.Y		= rect.Top + bandHeaderHeight;
 						clipSelfRect.Height = band.GroupHeaderHeight;
 					}
 
@@ -495,8 +495,8 @@ namespace Infragistics.Win.UltraWinGrid
 					{
 						// add column header to the list and start by moving to the top 
 						// and take away the height of the label.
-						clipSelfRect.Y		= rect.Top + bandHeaderBrandHeight + band.GroupHeaderHeight;
-						clipSelfRect.Height = rect.Height - ( bandHeaderBrandHeight + band.GroupHeaderHeight );
+						clipSelfRect.Y		= rect.Top + bandHeaderHeight + band.GroupHeaderHeight;
+						clipSelfRect.Height = rect.Height - ( bandHeaderHeight + band.GroupHeaderHeight );
 					}
 
 					clipSelfRect.X			= vHdrItem.GetOnScreenOrigin( csr, true );
@@ -736,11 +736,11 @@ namespace Infragistics.Win.UltraWinGrid
 										}
                                     }
 
-									bool isHeaderFixed2 = false;
+									bool isColumnHeaderFixed = false;
 									if ( this.usingFixedHeaders )
 									{
-										isHeaderFixed2 = this.Band.IsHeaderFixed( csr, column.Header );
-										if ( ! isHeaderFixed2 && colHeaderClipSelfRect.Right <= oldFixedRightEdge )
+										isColumnHeaderFixed = this.Band.IsHeaderFixed( csr, column.Header );
+										if ( ! isColumnHeaderFixed && colHeaderClipSelfRect.Right <= oldFixedRightEdge )
 											continue;
 									}									
 																		
@@ -767,7 +767,7 @@ namespace Infragistics.Win.UltraWinGrid
 
 										if ( this.usingFixedHeaders )
 										{
-											if ( colHeaderClipSelfRect.Left < oldFixedRightEdge && ! isHeaderFixed2 )
+											if ( colHeaderClipSelfRect.Left < oldFixedRightEdge && ! isColumnHeaderFixed )
 											{
 												actualClipSelfRect = colHeaderClipSelfRect;
 												actualClipSelfRect.Width = actualClipSelfRect.Right - oldFixedRightEdge;
@@ -780,7 +780,7 @@ namespace Infragistics.Win.UltraWinGrid
 												}
 											}
 
-											if ( isHeaderFixed2 )
+											if ( isColumnHeaderFixed )
 												oldFixedRightEdge = Math.Max( oldFixedRightEdge, lastAddedHUI.Rect.Right );
 										}
 
